@@ -1,0 +1,32 @@
+using UnityEngine;
+using GoogleMobileAds;
+using GoogleMobileAds.Api;
+
+public class AdddScript : MonoBehaviour {
+	public GameObject obj;
+	private const string banner = "YOUR_BANNER_AD_UNIT_ID";
+	private const string screenBanner = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+	private InterstitialAd ad;
+
+	// Use this for initialization
+	void Start () {
+		// Anchored at the top, while AddScript places its banner at the bottom.
+		BannerView bView = new BannerView (banner, AdSize.Banner, AdPosition.Top);
+		AdRequest request = new AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+		bView.LoadAd (request);
+
+		ad = new InterstitialAd (screenBanner);
+		ad.LoadAd (request);
+		ad.OnAdLoaded += OnAdLoaded;
+	}
+
+	public void OnAdLoaded(object sender, System.EventArgs args) {
+		// Shows the full-screen ad the moment it finishes loading, not at any game event.
+		ad.Show();
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+	}
+}
