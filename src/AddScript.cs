@@ -7,10 +7,11 @@ public class AddScript : MonoBehaviour {
 	private const string banner = "YOUR_BANNER_AD_UNIT_ID";
 	private const string screenBanner = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 	private InterstitialAd ad;
+	private BannerView bView;
 
 	// Use this for initialization
 	void Start () {
-		BannerView bView = new BannerView (banner, AdSize.Banner, AdPosition.Bottom);
+		bView = new BannerView (banner, AdSize.Banner, AdPosition.Bottom);
 		// This one test request serves both the banner and the interstitial.
 		AdRequest request = new AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
 		bView.LoadAd (request);
@@ -18,6 +19,10 @@ public class AddScript : MonoBehaviour {
 		ad = new InterstitialAd (screenBanner);
 		ad.LoadAd (request);
 		ad.OnAdLoaded += OnAdLoaded;
+	}
+
+	void OnDestroy () {
+		bView.Destroy ();
 	}
 
 	public void OnAdLoaded(object sender, System.EventArgs args) {

@@ -7,17 +7,22 @@ public class AdddScript : MonoBehaviour {
 	private const string banner = "YOUR_BANNER_AD_UNIT_ID";
 	private const string screenBanner = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 	private InterstitialAd ad;
+	private BannerView bView;
 
 	// Use this for initialization
 	void Start () {
 		// Anchored at the top, while AddScript places its banner at the bottom.
-		BannerView bView = new BannerView (banner, AdSize.Banner, AdPosition.Top);
+		bView = new BannerView (banner, AdSize.Banner, AdPosition.Top);
 		AdRequest request = new AdRequest.Builder().AddTestDevice("SIMULATOR").AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
 		bView.LoadAd (request);
 
 		ad = new InterstitialAd (screenBanner);
 		ad.LoadAd (request);
 		ad.OnAdLoaded += OnAdLoaded;
+	}
+
+	void OnDestroy () {
+		bView.Destroy ();
 	}
 
 	public void OnAdLoaded(object sender, System.EventArgs args) {

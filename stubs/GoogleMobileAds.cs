@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads plugin: reaches no ad network, prints each ad it shows.
+// Stand-in for the Google Mobile Ads plugin: reaches no network, prints each ad.
 using System;
 using System.Threading.Tasks;
 
@@ -25,6 +25,8 @@ namespace GoogleMobileAds.Api {
 		public void LoadAd (AdRequest request) {
 			Console.WriteLine ("banner " + adUnitId + " at " + position);
 		}
+
+		public void Destroy () { Console.WriteLine ("banner destroyed"); }
 	}
 
 	public class InterstitialAd {
@@ -35,7 +37,7 @@ namespace GoogleMobileAds.Api {
 			this.adUnitId = adUnitId;
 		}
 
-		// Loads in the background, as over the network: the event comes after LoadAd returns.
+		// OnAdLoaded comes after LoadAd returns.
 		public void LoadAd (AdRequest request) {
 			Task.Delay (100).ContinueWith (t => OnAdLoaded?.Invoke (this, EventArgs.Empty));
 		}

@@ -7,11 +7,10 @@ public class ScriptTests {
 	static void AssertShows (object script, string position) {
 		var output = new StringWriter ();
 		Console.SetOut (output);
-		Host.Start (script);
-		for (int i = 0; i < 50 && !output.ToString ().Contains ("interstitial"); i++)
-			Thread.Sleep (100);
-		Assert.Contains ("banner YOUR_BANNER_AD_UNIT_ID at " + position, output.ToString ());
-		Assert.Contains ("interstitial YOUR_INTERSTITIAL_AD_UNIT_ID", output.ToString ());
+		Host.Call (script, "Start");
+		SpinWait.SpinUntil (() => output.ToString ().Contains ("interstitial"), 5000);
+		Host.Call (script, "OnDestroy");
+		Assert.Equal ("banner YOUR_BANNER_AD_UNIT_ID at " + position + "\ninterstitial YOUR_INTERSTITIAL_AD_UNIT_ID\nbanner destroyed\n", output.ToString ());
 	}
 
 	[Fact]
