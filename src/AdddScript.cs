@@ -23,6 +23,7 @@ public class AdddScript : MonoBehaviour {
 
 	void OnDestroy () {
 		bView.Destroy ();
+		ad.OnAdLoaded -= OnAdLoaded;
 	}
 
 	public void OnAdLoaded(object sender, System.EventArgs args) {
